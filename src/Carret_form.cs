@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IronRemote
+{
+    public class Carret_form : Form
+    {
+    }
+}
