@@ -78,6 +78,7 @@ namespace IronRemote
             GraphicsPath gp = new GraphicsPath();
             gp.AddEllipse(this.ClientRectangle);
             this.Region = new Region(gp);
+            gp.Dispose();
         }
 
         private void timer1_Tick(object sender, EventArgs e)

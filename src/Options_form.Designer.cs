@@ -15,6 +15,7 @@ namespace IronRemote
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Options_form));
             this.run_label = new System.Windows.Forms.CheckBox();
             this.min_label = new System.Windows.Forms.CheckBox();
@@ -26,6 +27,7 @@ namespace IronRemote
             this.cancel_btn = new System.Windows.Forms.Button();
             this.port_box = new System.Windows.Forms.NumericUpDown();
             this.pin_box = new System.Windows.Forms.NumericUpDown();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.port_box)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pin_box)).BeginInit();
             this.SuspendLayout();
@@ -172,5 +174,6 @@ namespace IronRemote
         private System.Windows.Forms.Button cancel_btn;
         private System.Windows.Forms.NumericUpDown port_box;
         private System.Windows.Forms.NumericUpDown pin_box;
+        private System.Windows.Forms.ToolTip toolTip1;
     }
 }

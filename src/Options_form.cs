@@ -24,8 +24,10 @@ namespace IronRemote
         {
             try
             {
-                // Opens or creates the per-user Run key; if this fails, key_startup keeps its
-                // previous value, and the later calls on it sit inside try blocks.
+                // Closes the key of an earlier opening, then opens or creates the per-user Run key;
+                // if this fails, key_startup stays closed or null, and the later calls on it sit
+                // inside try blocks.
+                Variables.key_startup?.Close();
                 Variables.key_startup = Registry.CurrentUser.CreateSubKey("Software\\" + @"Microsoft\Windows\CurrentVersion\Run");
             }
             catch
@@ -208,7 +210,7 @@ namespace IronRemote
 
         private void port_box_Enter(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = toolTip1;
             tt.ShowAlways = true;
             // Zero delay shows the range hint at once, and ShowAlways shows it even when the form
             // is not active.
@@ -218,7 +220,7 @@ namespace IronRemote
 
         private void pin_box_Enter(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = toolTip1;
             tt.ShowAlways = true;
             tt.InitialDelay = 0;
             tt.SetToolTip(pin_box, Variables.pin_range);
