@@ -17,10 +17,10 @@ namespace IronRemote
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Options_form));
-            this.run_label = new System.Windows.Forms.CheckBox();
-            this.min_label = new System.Windows.Forms.CheckBox();
-            this.tray_label = new System.Windows.Forms.CheckBox();
-            this.checkUpd_label = new System.Windows.Forms.CheckBox();
+            this.run_box = new System.Windows.Forms.CheckBox();
+            this.min_box = new System.Windows.Forms.CheckBox();
+            this.tray_box = new System.Windows.Forms.CheckBox();
+            this.checkUpd_box = new System.Windows.Forms.CheckBox();
             this.port_label = new System.Windows.Forms.Label();
             this.pin_label = new System.Windows.Forms.Label();
             this.save_btn = new System.Windows.Forms.Button();
@@ -32,45 +32,45 @@ namespace IronRemote
             ((System.ComponentModel.ISupportInitialize)(this.pin_box)).BeginInit();
             this.SuspendLayout();
             // 
-            // run_label
+            // run_box
             // 
-            this.run_label.AutoSize = true;
-            this.run_label.Location = new System.Drawing.Point(15, 44);
-            this.run_label.Name = "run_label";
-            this.run_label.Size = new System.Drawing.Size(143, 17);
-            this.run_label.TabIndex = 0;
-            this.run_label.Text = "Run on Windows startup";
-            this.run_label.UseVisualStyleBackColor = true;
+            this.run_box.AutoSize = true;
+            this.run_box.Location = new System.Drawing.Point(15, 44);
+            this.run_box.Name = "run_box";
+            this.run_box.Size = new System.Drawing.Size(143, 17);
+            this.run_box.TabIndex = 0;
+            this.run_box.Text = "Run on Windows startup";
+            this.run_box.UseVisualStyleBackColor = true;
             // 
-            // min_label
+            // min_box
             // 
-            this.min_label.AutoSize = true;
-            this.min_label.Location = new System.Drawing.Point(15, 21);
-            this.min_label.Name = "min_label";
-            this.min_label.Size = new System.Drawing.Size(96, 17);
-            this.min_label.TabIndex = 2;
-            this.min_label.Text = "Start minimized";
-            this.min_label.UseVisualStyleBackColor = true;
+            this.min_box.AutoSize = true;
+            this.min_box.Location = new System.Drawing.Point(15, 21);
+            this.min_box.Name = "min_box";
+            this.min_box.Size = new System.Drawing.Size(96, 17);
+            this.min_box.TabIndex = 2;
+            this.min_box.Text = "Start minimized";
+            this.min_box.UseVisualStyleBackColor = true;
             // 
-            // tray_label
+            // tray_box
             // 
-            this.tray_label.AutoSize = true;
-            this.tray_label.Location = new System.Drawing.Point(173, 21);
-            this.tray_label.Name = "tray_label";
-            this.tray_label.Size = new System.Drawing.Size(132, 17);
-            this.tray_label.TabIndex = 3;
-            this.tray_label.Text = "Show tray notifications";
-            this.tray_label.UseVisualStyleBackColor = true;
+            this.tray_box.AutoSize = true;
+            this.tray_box.Location = new System.Drawing.Point(173, 21);
+            this.tray_box.Name = "tray_box";
+            this.tray_box.Size = new System.Drawing.Size(132, 17);
+            this.tray_box.TabIndex = 3;
+            this.tray_box.Text = "Show tray notifications";
+            this.tray_box.UseVisualStyleBackColor = true;
             // 
-            // checkUpd_label
+            // checkUpd_box
             // 
-            this.checkUpd_label.AutoSize = true;
-            this.checkUpd_label.Location = new System.Drawing.Point(173, 44);
-            this.checkUpd_label.Name = "checkUpd_label";
-            this.checkUpd_label.Size = new System.Drawing.Size(162, 17);
-            this.checkUpd_label.TabIndex = 4;
-            this.checkUpd_label.Text = "Check updates automatically";
-            this.checkUpd_label.UseVisualStyleBackColor = true;
+            this.checkUpd_box.AutoSize = true;
+            this.checkUpd_box.Location = new System.Drawing.Point(173, 44);
+            this.checkUpd_box.Name = "checkUpd_box";
+            this.checkUpd_box.Size = new System.Drawing.Size(162, 17);
+            this.checkUpd_box.TabIndex = 4;
+            this.checkUpd_box.Text = "Check updates automatically";
+            this.checkUpd_box.UseVisualStyleBackColor = true;
             // 
             // port_label
             // 
@@ -146,10 +146,10 @@ namespace IronRemote
             this.Controls.Add(this.save_btn);
             this.Controls.Add(this.pin_label);
             this.Controls.Add(this.port_label);
-            this.Controls.Add(this.checkUpd_label);
-            this.Controls.Add(this.tray_label);
-            this.Controls.Add(this.min_label);
-            this.Controls.Add(this.run_label);
+            this.Controls.Add(this.checkUpd_box);
+            this.Controls.Add(this.tray_box);
+            this.Controls.Add(this.min_box);
+            this.Controls.Add(this.run_box);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -164,10 +164,10 @@ namespace IronRemote
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.CheckBox run_label;
-        private System.Windows.Forms.CheckBox min_label;
-        private System.Windows.Forms.CheckBox tray_label;
-        private System.Windows.Forms.CheckBox checkUpd_label;
+        private System.Windows.Forms.CheckBox run_box;
+        private System.Windows.Forms.CheckBox min_box;
+        private System.Windows.Forms.CheckBox tray_box;
+        private System.Windows.Forms.CheckBox checkUpd_box;
         private System.Windows.Forms.Label port_label;
         private System.Windows.Forms.Label pin_label;
         private System.Windows.Forms.Button save_btn;

@@ -36,13 +36,13 @@ namespace IronRemote
             }
             
             // Assumed on, then cleared below when the Run entry cannot be read.
-            run_label.Checked = true;
+            run_box.Checked = true;
             this.Text = Variables.options_title;
 
-            run_label.Text = Variables.run_start;
-            min_label.Text = Variables.start_min;
-            tray_label.Text = Variables.show_notif;
-            checkUpd_label.Text = Variables.auto_upd;
+            run_box.Text = Variables.run_start;
+            min_box.Text = Variables.start_min;
+            tray_box.Text = Variables.show_notif;
+            checkUpd_box.Text = Variables.auto_upd;
             port_label.Text = Variables.port;
             pin_label.Text = Variables.pin;
             save_btn.Text = Variables.save;
@@ -59,24 +59,24 @@ namespace IronRemote
             }
             catch
             {
-                run_label.Checked = false;
+                run_box.Checked = false;
             }
 
             // Only the exact string "true" checks a box; any other stored value leaves it
             // unchecked.
             if (Variables.minimize_key == "true")
             {
-                min_label.Checked = true;
+                min_box.Checked = true;
             }
 
             if (Variables.notify_key == "true")
             {
-                tray_label.Checked = true;
+                tray_box.Checked = true;
             }
 
             if (Variables.update_key == "true")
             {
-                checkUpd_label.Checked = true;
+                checkUpd_box.Checked = true;
             }
         }
 
@@ -94,7 +94,7 @@ namespace IronRemote
         private void save_btn_Click(object sender, EventArgs e)
         {
             // Save general information
-            if (run_label.Checked)
+            if (run_box.Checked)
             {
                 try
                 {
@@ -113,7 +113,7 @@ namespace IronRemote
                 catch { }
             }
 
-            if (min_label.Checked)
+            if (min_box.Checked)
             {
                 try
                 {
@@ -133,7 +133,7 @@ namespace IronRemote
                 catch { }
             }
 
-            if (tray_label.Checked)
+            if (tray_box.Checked)
             {
                 try
                 {
@@ -152,7 +152,7 @@ namespace IronRemote
                 catch { }
             }
 
-            if (checkUpd_label.Checked)
+            if (checkUpd_box.Checked)
             {
                 try
                 {

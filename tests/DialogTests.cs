@@ -31,9 +31,9 @@ namespace IronRemote.Tests
             {
                 Assert.Equal("4242", Find<NumericUpDown>(options, "port_box").Text);
                 Assert.Equal("99", Find<NumericUpDown>(options, "pin_box").Text);
-                Assert.True(Find<CheckBox>(options, "min_label").Checked);
-                Assert.False(Find<CheckBox>(options, "tray_label").Checked);
-                Assert.False(Find<CheckBox>(options, "checkUpd_label").Checked);
+                Assert.True(Find<CheckBox>(options, "min_box").Checked);
+                Assert.False(Find<CheckBox>(options, "tray_box").Checked);
+                Assert.False(Find<CheckBox>(options, "checkUpd_box").Checked);
                 options.Close();
             }
         }

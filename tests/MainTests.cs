@@ -24,7 +24,7 @@ namespace IronRemote.Tests
                 Assert.Equal("1234", Variables.pin_key);
                 using (Options_form options = Show(new Options_form()))
                 {
-                    Find<CheckBox>(options, "min_label").Checked = false;
+                    Find<CheckBox>(options, "min_box").Checked = false;
                     Find<Button>(options, "save_btn").PerformClick();
                 }
                 Assert.Equal("false", Variables.key_a.GetValue("Minimize"));
