@@ -93,7 +93,7 @@ namespace IronRemote
             this.ico_link.TabIndex = 12;
             this.ico_link.TabStop = true;
             this.ico_link.Text = "ionicons.com";
-            this.ico_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.ico_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ico_link_LinkClicked);
             // 
             // pictureBox2
             // 
@@ -117,7 +117,7 @@ namespace IronRemote
             this.mit_link.TabIndex = 14;
             this.mit_link.TabStop = true;
             this.mit_link.Text = "MIT Licence  -";
-            this.mit_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked_1);
+            this.mit_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.mit_link_LinkClicked);
             // 
             // apache_link
             // 
@@ -129,7 +129,7 @@ namespace IronRemote
             this.apache_link.TabIndex = 15;
             this.apache_link.TabStop = true;
             this.apache_link.Text = "Apache Licence 2.0,";
-            this.apache_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.apache_link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.apache_link_LinkClicked);
             // 
             // About_form
             // 

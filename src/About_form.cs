@@ -29,18 +29,18 @@ namespace IronRemote
             Variables.about_form = null;
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ico_link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Process.Start with a URL opens it in the user's default browser.
             System.Diagnostics.Process.Start("http://ionicons.com");
         }
 
-        private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void mit_link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("http://opensource.org/licenses/MIT");
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void apache_link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("http://apache.org/licenses/LICENSE-2.0.html");
         }
