@@ -38,8 +38,8 @@ namespace IronRemote
                 size = workingArea.Width;
             }
 
-            Variables.min_size = Convert.ToInt32(size / Variables.min_laser_size);
-            Variables.max_size = Convert.ToInt32(size / Variables.max_laser_size);
+            Variables.min_size = size / Variables.min_laser_size;
+            Variables.max_size = size / Variables.max_laser_size;
 
             // Clamps the configured size into the min..max range; the max test runs first, so it
             // wins if the two limits cross.
@@ -60,15 +60,15 @@ namespace IronRemote
             }
 
             // Any other colour value keeps the designer's red background.
-            if (Variables.laser_color.Equals(0))
+            if (Variables.laser_color == 0)
             {
                 this.BackColor = System.Drawing.ColorTranslator.FromHtml("#FF0000");
             }
-            else if (Variables.laser_color.Equals(1))
+            else if (Variables.laser_color == 1)
             {
                 this.BackColor = System.Drawing.ColorTranslator.FromHtml("#0000FF");
             }
-            else if (Variables.laser_color.Equals(2))
+            else if (Variables.laser_color == 2)
             {
                 this.BackColor = System.Drawing.ColorTranslator.FromHtml("#00FF00");
             }
@@ -84,7 +84,7 @@ namespace IronRemote
         private void timer1_Tick(object sender, EventArgs e)
         {
             // Centres the dot on the pointer; a 25-pixel dot is shifted 12 pixels left and up.
-            this.Location = new Point(Cursor.Position.X - Convert.ToInt32(this.Width / 2), Cursor.Position.Y - Convert.ToInt32(this.Height / 2));
+            this.Location = new Point(Cursor.Position.X - this.Width / 2, Cursor.Position.Y - this.Height / 2);
         }
 
         private void Laser_form_FormClosing(object sender, FormClosingEventArgs e)

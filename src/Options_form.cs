@@ -28,7 +28,7 @@ namespace IronRemote
                 // if this fails, key_startup stays closed or null, and the later calls on it sit
                 // inside try blocks.
                 Variables.key_startup?.Close();
-                Variables.key_startup = Registry.CurrentUser.CreateSubKey("Software\\" + @"Microsoft\Windows\CurrentVersion\Run");
+                Variables.key_startup = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
             }
             catch
             {
@@ -55,7 +55,7 @@ namespace IronRemote
             {
                 // A missing value makes GetValue return null and ToString throw, which is how an
                 // absent entry is detected.
-                string value = Variables.key_startup.GetValue(Variables.key_startup_name).ToString();
+                Variables.key_startup.GetValue(Variables.key_startup_name).ToString();
             }
             catch
             {
@@ -99,7 +99,7 @@ namespace IronRemote
                 try
                 {
                     // The Run value holds this executable's path, so Windows launches it at logon.
-                    Variables.key_startup.SetValue(Variables.key_startup_name, Application.ExecutablePath.ToString());
+                    Variables.key_startup.SetValue(Variables.key_startup_name, Application.ExecutablePath);
                 }
                 catch { }
             }
@@ -210,20 +210,18 @@ namespace IronRemote
 
         private void port_box_Enter(object sender, EventArgs e)
         {
-            ToolTip tt = toolTip1;
-            tt.ShowAlways = true;
+            toolTip1.ShowAlways = true;
             // Zero delay shows the range hint at once, and ShowAlways shows it even when the form
             // is not active.
-            tt.InitialDelay = 0;
-            tt.SetToolTip(port_box, Variables.port_range);
+            toolTip1.InitialDelay = 0;
+            toolTip1.SetToolTip(port_box, Variables.port_range);
         }
 
         private void pin_box_Enter(object sender, EventArgs e)
         {
-            ToolTip tt = toolTip1;
-            tt.ShowAlways = true;
-            tt.InitialDelay = 0;
-            tt.SetToolTip(pin_box, Variables.pin_range);
+            toolTip1.ShowAlways = true;
+            toolTip1.InitialDelay = 0;
+            toolTip1.SetToolTip(pin_box, Variables.pin_range);
         }
 
         private void restart_message()
